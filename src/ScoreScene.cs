@@ -42,6 +42,8 @@ public class ScoreScene : MonoBehaviour
 
             if ( m_namePanel != null )
                 m_namePanel.SetActive( false );
+
+            UpdateScorePanel();
         }
     }
 
@@ -59,12 +61,16 @@ public class ScoreScene : MonoBehaviour
             if ( m_namePanel != null )
                 m_namePanel.SetActive( false );
 
-            // Update score panel
-            for ( int i = 0; i < m_scoreObjects.Length; i++ )
-            {
-                m_scoreObjects[i].m_nameText.text = m_highScores.GetName( i );
-                m_scoreObjects[i].m_scoreText.text = m_highScores.GetScore( i ).ToString();
-            }
+            UpdateScorePanel();
+        }
+    }
+
+    void UpdateScorePanel()
+    {
+        for ( int i = 0; i < m_scoreObjects.Length; i++ )
+        {
+            m_scoreObjects[i].m_nameText.text = m_highScores.GetName( i );
+            m_scoreObjects[i].m_scoreText.text = m_highScores.GetScore( i ).ToString();
         }
     }
 

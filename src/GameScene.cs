@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameScene : MonoBehaviour
+{
+    public static int m_currentScore;
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class UIScoreObject : MonoBehaviour
+{
+    public Text m_nameText;
+    public Text m_scoreText;
+}
